@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+using BLL;
+using System.Windows.Forms;
+using Infrastructure.UI;
+
+namespace Infrastructure.UI.Views.ActivationView
+{
+	/// <summary>
+	/// Drives the sign-in screen; Model.State must already hold "Email" and "Password" entries or
+	/// Login throws.
+	/// </summary>
+	public class ActivationPresenter : Presenter<IActivationView>
+	{
+		[ServiceDependency]
+		public IModel Model { get; set; }
+
+		public void Back()
+		{
+			SinkController.Instance.Previous();
+		}
+
+		public void Continue()
+		{
+			SinkController.Instance.PerformOperation(new MethodInvoker(Login), false);
+		}
+
+		private void Login()
+		{
+			// Any login result other than Error or Success leaves the wizard where it is.
+			LoginResult result = Model.Login(((IDictionary<string, object>)Model.State)["Email"].ToString(), ((IDictionary<string, object>)Model.State)["Password"].ToString());
+			switch (result)
+			{
+				case LoginResult.Error:
+					View.ShowError();
+					break;
+				case LoginResult.Success:
+					// With no vendor products the "NoProducts" state is added before Next so the
+					// wizard can skip ahead.
+					if (Model.GetVendorProducts().Length == 0)
+					{
+						SinkController.Instance.AddState("NoProducts");
+					}
+					SinkController.Instance.Next();
+					break;
+			}
+		}
+	}
+}
