@@ -26,14 +26,14 @@ namespace Infrastructure.UI.Views.ActivationView
 
 		private void Login()
 		{
-			// Any login result other than Error or Success leaves the wizard where it is.
+			// Any login result other than NotVerified or Activated leaves the wizard where it is.
 			LoginResult result = Model.Login(((IDictionary<string, object>)Model.State)["Email"].ToString(), ((IDictionary<string, object>)Model.State)["Password"].ToString());
 			switch (result)
 			{
-				case LoginResult.Error:
+				case LoginResult.NotVerified:
 					View.ShowError();
 					break;
-				case LoginResult.Success:
+				case LoginResult.Activated:
 					// With no vendor products the "NoProducts" state is added before Next so the
 					// wizard can skip ahead.
 					if (Model.GetVendorProducts().Length == 0)

@@ -1,0 +1,6 @@
+namespace Infrastructure.UI.Views.BannedUserView
+{
+    public interface IBannedUserView
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Infrastructure.UI.Views.NewAccountView
+{
+    public interface INewAccountView
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace TrialMaker.Views.DuplicateProductView
+{
+    public interface IDuplicateProductView
+    {
+        string ProductName { set; }
+    }
+}
