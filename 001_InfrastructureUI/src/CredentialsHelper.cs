@@ -32,13 +32,11 @@ namespace Infrastructure.UI
             try
             {
                 byte[] bytes;
-                // ASCII encoding turns any non-ASCII character into '?', so such a name or
-                // password does not read back as typed.
-                bytes = ASCIIEncoding.ASCII.GetBytes(credetials.UserName);
+                bytes = Encoding.UTF8.GetBytes(credetials.UserName);
                 bytes = ProtectedData.Protect(bytes, entropy, DataProtectionScope.CurrentUser);
                 credetials.UserName = Convert.ToBase64String(bytes);
 
-                bytes = ASCIIEncoding.ASCII.GetBytes(credetials.UserPassword);
+                bytes = Encoding.UTF8.GetBytes(credetials.UserPassword);
                 bytes = ProtectedData.Protect(bytes, entropy, DataProtectionScope.CurrentUser);
                 credetials.UserPassword = Convert.ToBase64String(bytes);
 
@@ -47,8 +45,7 @@ namespace Infrastructure.UI
                 // bytes behind.
                 if (File.Exists(filePath)) File.Delete(filePath);
 
-                // File.Create fails if the folder under APPDATA does not exist yet, and the catch
-                // below then drops the save.
+                Directory.CreateDirectory(Path.GetDirectoryName(filePath));
                 StreamWriter sw = new StreamWriter(File.Create(filePath));
                 XmlSerializer sr = new XmlSerializer(typeof(UserCredetials));
                 sr.Serialize(sw, credetials);
@@ -89,11 +86,11 @@ namespace Infrastructure.UI
                 byte[] encryptedBytes;
                 encryptedBytes = Convert.FromBase64String(credentials.UserName);
                 byte[] decryptedBytes = ProtectedData.Unprotect(encryptedBytes, entropy, DataProtectionScope.CurrentUser);
-                credentials.UserName = ASCIIEncoding.ASCII.GetString(decryptedBytes);
+                credentials.UserName = Encoding.UTF8.GetString(decryptedBytes);
 
                 encryptedBytes = Convert.FromBase64String(credentials.UserPassword);
                 decryptedBytes = ProtectedData.Unprotect(encryptedBytes, entropy, DataProtectionScope.CurrentUser);
-                credentials.UserPassword = ASCIIEncoding.ASCII.GetString(decryptedBytes);
+                credentials.UserPassword = Encoding.UTF8.GetString(decryptedBytes);
 
                 return credentials;
             }

@@ -180,6 +180,23 @@ namespace TrialMaker.Views.CustomizeGuiView
             }
 
             // The wizard advances only after both files have been written.
+            SinkController.Instance.PerformOperation(Wrap, true);
+        }
+
+        /// <summary>
+        /// A product the vendor already has goes to the duplicate step, which wraps it on
+        /// Continue; otherwise it is wrapped here, and a refused wrap goes to the WrapFail step.
+        /// </summary>
+        private void Wrap()
+        {
+            if (Model.ProductExists)
+            {
+                SinkController.Instance.AddState(SinkStates.ProductExistsState);
+            }
+            else if (!Model.PerformWrap())
+            {
+                SinkController.Instance.AddState(SinkStates.WrapFailState);
+            }
             SinkController.Instance.Next();
         }
         #endregion
