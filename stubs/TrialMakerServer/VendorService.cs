@@ -11,7 +11,7 @@ using BLL.Licenses;
 
 namespace TrialMakerServer
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, UseSynchronizationContext = false)]
     public class VendorService : IVendorService
     {
         private readonly string accountsFile;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.ServiceModel;
+using System.Threading;
 using BLL;
 using BLL.Licenses;
 
@@ -64,6 +65,10 @@ namespace TrialMaker.Model
 
         private T Call<T>(Func<IVendorService, T> call)
         {
+            // Under Mono a call made under the window's synchronization context can wait for a
+            // completion posted back to its own blocked thread, so it runs without one.
+            SynchronizationContext context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
             // A factory for each call: aborting it ends its channel, and a shared factory would be
             // ended with it.
             ChannelFactory<IVendorService> factory = new ChannelFactory<IVendorService>("VendorService");
@@ -74,6 +79,7 @@ namespace TrialMaker.Model
             finally
             {
                 factory.Abort();
+                SynchronizationContext.SetSynchronizationContext(context);
             }
         }
     }
