@@ -1,0 +1,36 @@
+using System.IO;
+using System.Windows.Forms;
+using Infrastructure.UI;
+using Xunit;
+
+namespace TrialMaker.Tests
+{
+    [Collection("Wizard")]
+    public class CustomizeGuiTests
+    {
+        [Fact]
+        public void IconMustExistAndHaveTheSetSize()
+        {
+            Wizard.Run(wizard =>
+            {
+                wizard.SignIn();
+                wizard.SetLimits();
+                Button next = wizard.Get<Button>("nextButton");
+
+                wizard.ChooseIcon(Path.Combine(wizard.Folder, "none.png"));
+                Assert.Equal(Resources.Current["iconNotFound"], wizard.Text("iconFileErrorLabel"));
+
+                wizard.ChooseIcon(wizard.WriteIcon(32, 64));
+                Assert.Equal(Resources.Current["iconWronSize"], wizard.Text("iconFileErrorLabel"));
+                Assert.False(next.Enabled);
+
+                wizard.ChooseIcon(wizard.WriteIcon(64, 64));
+                Assert.Equal(string.Empty, wizard.Text("iconFileErrorLabel"));
+                Assert.True(next.Enabled);
+
+                wizard.Set("perpetualMessageText", string.Empty);
+                Assert.False(next.Enabled);
+            });
+        }
+    }
+}
