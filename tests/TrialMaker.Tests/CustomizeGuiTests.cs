@@ -1,6 +1,7 @@
 using System.IO;
 using System.Windows.Forms;
 using Infrastructure.UI;
+using TrialMaker.Views.CustomizeGuiView;
 using Xunit;
 
 namespace TrialMaker.Tests
@@ -19,6 +20,14 @@ namespace TrialMaker.Tests
 
                 wizard.ChooseIcon(Path.Combine(wizard.Folder, "none.png"));
                 Assert.Equal(Resources.Current["iconNotFound"], wizard.Text("iconFileErrorLabel"));
+
+                string text = Path.Combine(wizard.Folder, "text.png");
+                File.WriteAllText(text, "not an image");
+                wizard.ChooseIcon(text);
+                Assert.Equal(Resources.Current["iconCantOpen"], wizard.Text("iconFileErrorLabel"));
+                Assert.False(next.Enabled);
+                Assert.IsType<CustomizeGuiView>(wizard.View);
+                Assert.True(wizard.Main.Visible);
 
                 wizard.ChooseIcon(wizard.WriteIcon(32, 64));
                 Assert.Equal(Resources.Current["iconWronSize"], wizard.Text("iconFileErrorLabel"));

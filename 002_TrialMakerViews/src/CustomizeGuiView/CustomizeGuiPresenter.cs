@@ -72,9 +72,11 @@ namespace TrialMaker.Views.CustomizeGuiView
             }
 
             Bitmap image = null;
+            Size size;
             try
             {
                 image = new Bitmap(File.OpenRead(View.ImagePath));
+                size = image.Size;
             }
             catch (Exception)
             {
@@ -85,7 +87,7 @@ namespace TrialMaker.Views.CustomizeGuiView
 
             // The icon must match the configured width and height exactly; larger or smaller
             // images are refused, not scaled.
-            if (image.Width != Settings.Default.IconWidth || image.Height != Settings.Default.IconHeight)
+            if (size.Width != Settings.Default.IconWidth || size.Height != Settings.Default.IconHeight)
             {
                 View.ErrorText = Infrastructure.UI.Resources.Current[@"iconWronSize"];
                 CheckNextEnabling();
