@@ -17,9 +17,7 @@ namespace TrialMaker.Tests
         {
             Wizard.Run(wizard =>
             {
-                wizard.SignIn();
-                wizard.SetLimits();
-                wizard.ChooseIcon(wizard.WriteIcon(64, 64));
+                Customize(wizard);
                 wizard.Click("nextButton");
 
                 Assert.IsType<FinishView>(wizard.View);
