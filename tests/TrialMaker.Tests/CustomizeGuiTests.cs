@@ -33,9 +33,12 @@ namespace TrialMaker.Tests
                 Assert.Equal(Resources.Current["iconWronSize"], wizard.Text("iconFileErrorLabel"));
                 Assert.False(next.Enabled);
 
-                wizard.ChooseIcon(wizard.WriteIcon(64, 64));
+                string icon = wizard.WriteIcon(64, 64);
+                wizard.ChooseIcon(icon);
                 Assert.Equal(string.Empty, wizard.Text("iconFileErrorLabel"));
                 Assert.True(next.Enabled);
+                // The icon is not held open, so it can be saved again.
+                File.WriteAllBytes(icon, File.ReadAllBytes(icon));
 
                 wizard.Set("perpetualMessageText", string.Empty);
                 Assert.False(next.Enabled);

@@ -31,6 +31,9 @@ namespace TrialMaker.Tests
                 Assert.Equal("5", (string)product.Attribute("executions"));
                 Assert.Equal("90", (string)product.Attribute("usageMinutes"));
                 Assert.Null(product.Attribute("usageDays"));
+                string icon = Path.Combine(wizard.Folder, "64x64.png");
+                // The icon is not held open, so it can be saved again.
+                File.WriteAllBytes(icon, File.ReadAllBytes(icon));
 
                 wizard.Click("finishButton");
                 Assert.False(wizard.Main.Visible);

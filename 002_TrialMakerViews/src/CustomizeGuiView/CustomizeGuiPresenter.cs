@@ -75,8 +75,11 @@ namespace TrialMaker.Views.CustomizeGuiView
             Size size;
             try
             {
-                image = new Bitmap(File.OpenRead(View.ImagePath));
-                size = image.Size;
+                using (Stream stream = File.OpenRead(View.ImagePath))
+                using (image = new Bitmap(stream))
+                {
+                    size = image.Size;
+                }
             }
             catch (Exception)
             {
@@ -146,11 +149,12 @@ namespace TrialMaker.Views.CustomizeGuiView
                     File.Delete(path);
                 }
 
-                FileStream fs = File.Create(path);
-                doc.Save(fs);
-                // The model is given the XML path before the stream is closed.
-                Model.AdditionalGuiParamsFile = path;
-                fs.Close();
+                using (FileStream fs = File.Create(path))
+                {
+                    doc.Save(fs);
+                    // The model is given the XML path before the stream is closed.
+                    Model.AdditionalGuiParamsFile = path;
+                }
             }
             catch (Exception)
             {
@@ -164,17 +168,20 @@ namespace TrialMaker.Views.CustomizeGuiView
             {
                 // The image is decoded again and saved as a bitmap, whatever format the source
                 // file was in.
-                Bitmap image = new Bitmap(File.OpenRead(View.ImagePath));
-
-                if (File.Exists(path))
+                using (Stream stream = File.OpenRead(View.ImagePath))
+                using (Bitmap image = new Bitmap(stream))
                 {
-                    File.Delete(path);
-                }
+                    if (File.Exists(path))
+                    {
+                        File.Delete(path);
+                    }
 
-                FileStream fs = File.Create(path);
-                image.Save(fs, System.Drawing.Imaging.ImageFormat.Bmp);
-                Model.IconFile = path;
-                fs.Close();
+                    using (FileStream fs = File.Create(path))
+                    {
+                        image.Save(fs, System.Drawing.Imaging.ImageFormat.Bmp);
+                        Model.IconFile = path;
+                    }
+                }
             }
             catch (Exception)
             {

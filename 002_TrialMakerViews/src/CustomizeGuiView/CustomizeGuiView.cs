@@ -53,6 +53,7 @@ namespace TrialMaker.Views.CustomizeGuiView
         /// </summary>
         protected override void OnParentChanged(EventArgs e)
         {
+            base.OnParentChanged(e);
             presenter.OnViewReady();
         }
         

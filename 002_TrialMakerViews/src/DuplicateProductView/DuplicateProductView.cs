@@ -23,6 +23,7 @@ namespace TrialMaker.Views.DuplicateProductView
 
         protected override void OnParentChanged(EventArgs e)
         {
+            base.OnParentChanged(e);
             presenter.OnViewReady();
         }
 

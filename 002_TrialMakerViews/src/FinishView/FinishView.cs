@@ -24,6 +24,7 @@ namespace TrialMaker.Views.FinishView
 
         protected override void OnParentChanged(EventArgs e)
         {
+            base.OnParentChanged(e);
             presenter.OnViewReady();
         }
 

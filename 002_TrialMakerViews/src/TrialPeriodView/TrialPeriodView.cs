@@ -30,6 +30,7 @@ namespace TrialMaker.Views.TrialPeriodView {
         /// This runs on every parent change, so OnViewReady can run more than once.
         /// </summary>
         protected override void OnParentChanged(EventArgs e) {
+            base.OnParentChanged(e);
             presenter.OnViewReady();
         }
 

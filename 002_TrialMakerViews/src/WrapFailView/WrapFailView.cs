@@ -23,6 +23,7 @@ namespace TrialMaker.Views.WrapFailView
 
         protected override void OnParentChanged(EventArgs e)
         {
+            base.OnParentChanged(e);
             presenter.OnViewReady();
         }
 

@@ -22,6 +22,7 @@ namespace Infrastructure.UI.Views.LoginView
         /// </summary>
         protected override void OnParentChanged(EventArgs e)
         {
+            base.OnParentChanged(e);
             presenter.OnViewReady();
         }
 
