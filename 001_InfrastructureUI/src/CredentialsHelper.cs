@@ -77,10 +77,12 @@ namespace Infrastructure.UI
                 string filePath = GetCredentialsPath();
                 if (!File.Exists(filePath)) return new UserCredetials();
 
-                StreamReader sr = new StreamReader(File.OpenRead(filePath));
-                XmlSerializer serializer = new XmlSerializer(typeof(UserCredetials));
-                UserCredetials credentials = serializer.Deserialize(sr) as UserCredetials;
-                sr.Close();
+                UserCredetials credentials;
+                using (StreamReader sr = new StreamReader(File.OpenRead(filePath)))
+                {
+                    XmlSerializer serializer = new XmlSerializer(typeof(UserCredetials));
+                    credentials = serializer.Deserialize(sr) as UserCredetials;
+                }
                 if (credentials == null) return new UserCredetials();
 
                 byte[] encryptedBytes;

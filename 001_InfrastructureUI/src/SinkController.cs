@@ -270,6 +270,7 @@ namespace Infrastructure.UI
                             if(!args.Succeed)
                             {
                                 MessageBox.Show(Resources.Current["AccountCorrupted"], Resources.Current["trialMaker"], MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                containerView.Cursor = modalView.Cursor = Cursors.Default;
                                 Start();
                                 return;
                             }                            

@@ -96,7 +96,7 @@ namespace Infrastructure.UI.Views.LoginView
 
         private bool Validate()
         {
-            Regex r = new Regex(EMAIL_REGEX);
+            Regex r = new Regex(EMAIL_REGEX, RegexOptions.IgnoreCase);
 
             // When both fields are bad, one message covers both; the password is cleared only when
             // the email passes.
