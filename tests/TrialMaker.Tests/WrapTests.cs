@@ -17,7 +17,7 @@ namespace TrialMaker.Tests
         {
             Wizard.Run(wizard =>
             {
-                Customize(wizard);
+                string icon = Customize(wizard);
                 wizard.Click("nextButton");
 
                 Assert.IsType<FinishView>(wizard.View);
@@ -31,7 +31,6 @@ namespace TrialMaker.Tests
                 Assert.Equal("5", (string)product.Attribute("executions"));
                 Assert.Equal("90", (string)product.Attribute("usageMinutes"));
                 Assert.Null(product.Attribute("usageDays"));
-                string icon = Path.Combine(wizard.Folder, "64x64.png");
                 // The icon is not held open, so it can be saved again.
                 File.WriteAllBytes(icon, File.ReadAllBytes(icon));
 
@@ -40,11 +39,13 @@ namespace TrialMaker.Tests
             });
         }
 
-        private static void Customize(Wizard wizard)
+        private static string Customize(Wizard wizard)
         {
             wizard.SignIn();
             wizard.SetLimits();
-            wizard.ChooseIcon(wizard.WriteIcon(64, 64));
+            string icon = wizard.WriteIcon(64, 64);
+            wizard.ChooseIcon(icon);
+            return icon;
         }
 
         [Fact]
