@@ -34,7 +34,7 @@ namespace TrialMaker.Views.CustomizeGuiView
             this.pathText = new System.Windows.Forms.TextBox();
             this.browseButton = new System.Windows.Forms.Button();
             this.iconFileErrorLabel = new System.Windows.Forms.Label();
-            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.messageTabs = new System.Windows.Forms.TabControl();
             this.remainingUsageTab = new System.Windows.Forms.TabPage();
             this.remainingMessageText = new System.Windows.Forms.TextBox();
             this.perpetualMessageTab = new System.Windows.Forms.TabPage();
@@ -42,7 +42,7 @@ namespace TrialMaker.Views.CustomizeGuiView
             this.charactersLeftLabel = new System.Windows.Forms.Label();
             this.backButton = new System.Windows.Forms.Button();
             this.nextButton = new System.Windows.Forms.Button();
-            this.tabControl1.SuspendLayout();
+            this.messageTabs.SuspendLayout();
             this.remainingUsageTab.SuspendLayout();
             this.perpetualMessageTab.SuspendLayout();
             this.SuspendLayout();
@@ -100,16 +100,16 @@ namespace TrialMaker.Views.CustomizeGuiView
             this.iconFileErrorLabel.TabIndex = 21;
             this.iconFileErrorLabel.Text = "The image file you selected cannot be found";
             // 
-            // tabControl1
+            // messageTabs
             // 
-            this.tabControl1.Controls.Add(this.remainingUsageTab);
-            this.tabControl1.Controls.Add(this.perpetualMessageTab);
-            this.tabControl1.Location = new System.Drawing.Point(16, 90);
-            this.tabControl1.Name = "tabControl1";
-            this.tabControl1.SelectedIndex = 0;
-            this.tabControl1.Size = new System.Drawing.Size(376, 100);
-            this.tabControl1.TabIndex = 22;
-            this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.MessageChanged);
+            this.messageTabs.Controls.Add(this.remainingUsageTab);
+            this.messageTabs.Controls.Add(this.perpetualMessageTab);
+            this.messageTabs.Location = new System.Drawing.Point(16, 90);
+            this.messageTabs.Name = "messageTabs";
+            this.messageTabs.SelectedIndex = 0;
+            this.messageTabs.Size = new System.Drawing.Size(376, 100);
+            this.messageTabs.TabIndex = 22;
+            this.messageTabs.SelectedIndexChanged += new System.EventHandler(this.MessageChanged);
             // 
             // remainingUsageTab
             // 
@@ -190,7 +190,7 @@ namespace TrialMaker.Views.CustomizeGuiView
             this.Controls.Add(this.nextButton);
             this.Controls.Add(this.backButton);
             this.Controls.Add(this.charactersLeftLabel);
-            this.Controls.Add(this.tabControl1);
+            this.Controls.Add(this.messageTabs);
             this.Controls.Add(this.iconFileErrorLabel);
             this.Controls.Add(this.browseButton);
             this.Controls.Add(this.pathText);
@@ -199,7 +199,7 @@ namespace TrialMaker.Views.CustomizeGuiView
             this.Controls.Add(this.stepsLabel);
             this.Name = "CustomizeGuiView";
             this.Size = new System.Drawing.Size(401, 217);
-            this.tabControl1.ResumeLayout(false);
+            this.messageTabs.ResumeLayout(false);
             this.remainingUsageTab.ResumeLayout(false);
             this.remainingUsageTab.PerformLayout();
             this.perpetualMessageTab.ResumeLayout(false);
@@ -218,7 +218,7 @@ namespace TrialMaker.Views.CustomizeGuiView
         private System.Windows.Forms.TextBox pathText;
         private System.Windows.Forms.Button browseButton;
         private System.Windows.Forms.Label iconFileErrorLabel;
-        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabControl messageTabs;
         private System.Windows.Forms.TabPage remainingUsageTab;
         private System.Windows.Forms.TextBox remainingMessageText;
         private System.Windows.Forms.TabPage perpetualMessageTab;

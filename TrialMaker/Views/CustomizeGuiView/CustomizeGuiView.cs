@@ -96,7 +96,7 @@ namespace TrialMaker.Views.CustomizeGuiView
             // The counter follows the selected tab. MessageChanged is also wired to the tab
             // switch, so changing tabs refreshes it. Index 0 is the remaining-usage tab and any
             // other index is the perpetual-key tab.
-            if (tabControl1.SelectedIndex == 0)
+            if (messageTabs.SelectedIndex == 0)
             {
                 s = remainingMessageText.Text;
             }
