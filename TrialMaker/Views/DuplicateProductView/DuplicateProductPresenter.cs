@@ -33,7 +33,7 @@ namespace TrialMaker.Views.DuplicateProductView
 			{
 				// Queues the failure step before advancing, so the Next call below lands on the
 				// error view instead of the normal continuation.
-				SinkController.Instance.AddState("WrapFail");
+				SinkController.Instance.AddState(SinkStates.WrapFailState);
 			}
 			SinkController.Instance.Next();
 		}
