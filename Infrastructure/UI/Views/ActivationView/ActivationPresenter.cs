@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using BLL;
 using System.Windows.Forms;
 using Infrastructure.UI;
@@ -27,7 +26,7 @@ namespace Infrastructure.UI.Views.ActivationView
 		private void Login()
 		{
 			// Any login result other than NotVerified or Activated leaves the wizard where it is.
-			LoginResult result = Model.Login(((IDictionary<string, object>)Model.State)["Email"].ToString(), ((IDictionary<string, object>)Model.State)["Password"].ToString());
+			LoginResult result = Model.Login(Model.State["Email"].ToString(), Model.State["Password"].ToString());
 			switch (result)
 			{
 				case LoginResult.NotVerified:
@@ -38,7 +37,7 @@ namespace Infrastructure.UI.Views.ActivationView
 					// wizard can skip ahead.
 					if (Model.GetVendorProducts().Length == 0)
 					{
-						SinkController.Instance.AddState("NoProducts");
+						SinkController.Instance.AddState(SinkStates.NoProducts);
 					}
 					SinkController.Instance.Next();
 					break;
