@@ -238,8 +238,8 @@ namespace TrialMaker.Views.TrialPeriodView {
             MaskedTextBox maskTextBox = sender as MaskedTextBox;
             if (maskTextBox != null) {
                 // Allows at most 3 digits (0 to 999) unless text is selected, since typing then
-                // replaces the selection. Backspace (8) always passes.
-                if (maskTextBox.Text.Length == 3 && string.IsNullOrEmpty(maskTextBox.SelectedText) && e.KeyChar != 8) {
+                // replaces the selection. Backspace always passes.
+                if (maskTextBox.Text.Length == 3 && string.IsNullOrEmpty(maskTextBox.SelectedText) && e.KeyChar != (char) Keys.Back) {
                     e.Handled = true;
                 }
 
@@ -261,7 +261,7 @@ namespace TrialMaker.Views.TrialPeriodView {
             MaskedTextBox maskTextBox = sender as MaskedTextBox;
             if (maskTextBox != null) {
                 // Minutes allow at most 2 digits, so 0 to 99.
-                if (maskTextBox.Text.Length == 2 && string.IsNullOrEmpty(maskTextBox.SelectedText) && e.KeyChar != 8) {
+                if (maskTextBox.Text.Length == 2 && string.IsNullOrEmpty(maskTextBox.SelectedText) && e.KeyChar != (char) Keys.Back) {
                     e.Handled = true;
                 }
 
