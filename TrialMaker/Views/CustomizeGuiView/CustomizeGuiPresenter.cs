@@ -71,12 +71,11 @@ namespace TrialMaker.Views.CustomizeGuiView
                 return;
             }
 
-            Bitmap image = null;
             Size size;
             try
             {
                 using (Stream stream = File.OpenRead(View.ImagePath))
-                using (image = new Bitmap(stream))
+                using (Bitmap image = new Bitmap(stream))
                 {
                     size = image.Size;
                 }
