@@ -47,8 +47,8 @@ namespace Infrastructure.UI
 
                 Directory.CreateDirectory(Path.GetDirectoryName(filePath));
                 StreamWriter sw = new StreamWriter(File.Create(filePath));
-                XmlSerializer sr = new XmlSerializer(typeof(UserCredetials));
-                sr.Serialize(sw, credetials);
+                XmlSerializer serializer = new XmlSerializer(typeof(UserCredetials));
+                serializer.Serialize(sw, credetials);
                 sw.Close();
             }
             catch (Exception)
